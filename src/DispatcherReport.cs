@@ -1,0 +1,25 @@
+using System;
+
+namespace ZalteRex.ClientModel.Entities
+{
+	/// <summary>
+	/// Holds a single nullable date; null means no date entry.
+	/// </summary>
+	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	public class DispatcherReport : object
+	{
+		private Nullable<System.DateTime> _report;
+		
+		public System.Nullable<System.DateTime> DispatcherReportEntity_DateEntry
+		{
+			get
+			{
+				return this._report;
+			}
+			set
+			{
+				this._report = value;
+			}
+		}
+	}
+}

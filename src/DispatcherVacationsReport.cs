@@ -1,0 +1,25 @@
+using System;
+
+namespace ZalteRex.ClientModel.Entities
+{
+	/// <summary>
+	/// Holds a single nullable date, shaped the same as DispatcherReport but a separate type.
+	/// </summary>
+	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	public class DispatcherVacationsReport : object
+	{
+		private Nullable<System.DateTime> _report;
+		
+		public System.Nullable<System.DateTime> DispatcherVacationsReportEntity_DateEntry
+		{
+			get
+			{
+				return this._report;
+			}
+			set
+			{
+				this._report = value;
+			}
+		}
+	}
+}
