@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 
 namespace ZalteRex.ClientModel.Entities {
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.AllTasksHierarchicalReportSource")]
     public class AllTasksHierarchicalReportSource {
 		
 		/// <summary>

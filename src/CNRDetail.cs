@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Each instance holds one notification rule: who it goes to and which events trigger it. Every
     /// event switch defaults to false, so a new instance fires on nothing until flags are set.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.CNRDetail")]
     public class CNRDetail
     {
         /// <summary>

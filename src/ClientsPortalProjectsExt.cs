@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// permission flags describe that user, so an instance should not be reused for a different
     /// user.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.ClientsPortalProjectsExt")]
     public class ClientsPortalProjectsExt
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
     /// with the current user's permission flags for that row. Every property stores and returns its
     /// value as given, with no checks and no derived values.
     /// </summary>
-    [global::System.Diagnostics.DebuggerDisplayAttribute("View.{ViewName}")]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("View.TasksDueListNL")]
     public class TasksDueListNL
     {
         
@@ -795,7 +795,7 @@ namespace ZalteRex.ClientModel.Entities
     /// per row. Parent and child links are carried as IDs only; nothing here builds or checks the
     /// tree.
     /// </summary>
-    [global::System.Diagnostics.DebuggerDisplayAttribute("View.{ViewName}")]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("View.TaskService_AllProjectTasks")]
     public class TaskService_AllProjectTasks
     {
         

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Holds the project fields used as the source when copying a project, plus the current user's
     /// permission flags. The flags refer to the source project, not to the copy.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.CopyProjects")]
     public class CopyProjects
     {
         /// <summary>

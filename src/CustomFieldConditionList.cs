@@ -4,7 +4,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// Plain property bag. Properties keep their own names even where they differ from the matching
 	/// members of CustomFieldsList, such as FieldDataTypeID.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.CustomFieldConditionList")]
 	public class CustomFieldConditionList : object
 	{
 		private int _fieldID;

@@ -4,7 +4,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// Plain property bag for one stored custom field value. The value is held as a string whatever
 	/// the field's data type.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.CustomFieldValueList")]
 	public class CustomFieldValueList : object
 	{
 		private int _fieldValueID;

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// Plain property bag for a custom field definition. All int and bool members default to 0 or
 	/// false until set.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.CustomFieldsList")]
 	public class CustomFieldsList : object
 	{
 		private int _customFieldId;

@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// <summary>
 	/// Plain property bag for a dependency between two tasks.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.DependencyDetail")]
 	public class DependencyDetail : object
 	{
 		private int _tdId;

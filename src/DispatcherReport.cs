@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// <summary>
 	/// Holds a single nullable date; null means no date entry.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.DispatcherReport")]
 	public class DispatcherReport : object
 	{
 		private Nullable<System.DateTime> _report;

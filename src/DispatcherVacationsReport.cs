@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// <summary>
 	/// Holds a single nullable date, shaped the same as DispatcherReport but a separate type.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.DispatcherVacationsReport")]
 	public class DispatcherVacationsReport : object
 	{
 		private Nullable<System.DateTime> _report;

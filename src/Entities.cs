@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// row of its tasks. Setters store the value unchanged, with no checks and no change
     /// notification. A view bound to a row will not refresh if a value is set after binding.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.IssuesReportSource")]
     public class IssuesReportSource
     {
         /// <summary>
@@ -890,7 +890,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// One issue type: its ID and display name. IDs read 0 and names null until set.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.IssueTypeList")]
     public class IssueTypeList
     {
         private int _issueType_IssueTypeID;
@@ -925,7 +925,7 @@ namespace ZalteRex.ClientModel.Entities
     /// A meeting book linked to the item, holding its ID, name, meeting address and the text for
     /// the actions column.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.LinkedVyewBooksList")]
     public class LinkedVyewBooksList
     {
         private int _vyewBook_VyewBookID;
@@ -993,7 +993,7 @@ namespace ZalteRex.ClientModel.Entities
     /// One dependency row, joining a TaskDependency record to its master task's ID and name. All
     /// values are plain ints or strings, so an unset row reads ID 0, delay 0 and type 0.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.MasterTaskDetailedList")]
     public class MasterTaskDetailedList
     {
         private int _taskDependency_TaskDependencyID;
@@ -1092,7 +1092,7 @@ namespace ZalteRex.ClientModel.Entities
     /// matches the one in IssuesReportSource field for field, so a change to one list should be
     /// made in both.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.MasterTasksList")]
     public class MasterTasksList
     {
         private int _task_TaskID;

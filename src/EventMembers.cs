@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// List of event members
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.EventMembers")]
     public class EventMembers
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// List of users invited to an event
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.EventUserList")]
     public class EventUserList
     {
         /// <summary>

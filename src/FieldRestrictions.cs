@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// FieldRestrictions
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.FieldRestrictions")]
     public class FieldRestrictions
     {
         /// <summary>

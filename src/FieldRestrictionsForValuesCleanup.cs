@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// FieldRestrictionsForValuesCleanup
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.FieldRestrictionsForValuesCleanup")]
     public class FieldRestrictionsForValuesCleanup
     {
         /// <summary>

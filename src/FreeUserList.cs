@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// FreeUserList
     /// </summary>
-    [System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplay("View.FreeUserList")]
     public class FreeUserList
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// <summary>	
 	/// Данные проекта для диаграммы Ганта
 	/// </summary>
-	[DebuggerDisplay(@"View.{ViewName}")]
+	[DebuggerDisplay(@"View.GanttProjectData")]
 	public class GanttProjectData
 	{
 		// Member variables

@@ -16,7 +16,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// wrapper with no validation or change notification, so a consumer must re-read a value to see
 	/// a change. Unset numeric and boolean members keep their type defaults.
 	/// </summary>
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.OverbudgetTasksList")]
 	public class OverbudgetTasksList
 	{		
 		/// <summary>
@@ -594,7 +594,7 @@ namespace ZalteRex.ClientModel.Entities
     /// the same plain-field shape and the same permission flags as OverbudgetTasksList, but it
     /// carries no project or customer names.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ParentTaskForParametersUpdate")]
 	public class ParentTaskForParametersUpdate
 	{		
 		/// <summary>

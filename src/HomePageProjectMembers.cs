@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// <summary>	
 	/// Список участников проектов (для фильтров)
 	/// </summary>
-	[DebuggerDisplay(@"View.{ViewName}")]
+	[DebuggerDisplay(@"View.HomePageProjectMembers")]
 	public class HomePageProjectMembers
 	{
 		// Member variables

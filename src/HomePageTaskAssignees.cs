@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// <summary>	
 	/// Список исполнителей Задач (для фильтров)
 	/// </summary>
-	[DebuggerDisplay(@"View.{ViewName}")]
+	[DebuggerDisplay(@"View.HomePageTaskAssignees")]
 	public class HomePageTaskAssignees
 	{
 		// Member variables

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// <summary>	
 	/// Представление для отображения списка файлов Вложений Задачи
 	/// </summary>
-	[DebuggerDisplay(@"View.{ViewName}")]
+	[DebuggerDisplay(@"View.HomePageTaskAttachmentList")]
 	public class HomePageTaskAttachmentList
 	{
 		// Member variables

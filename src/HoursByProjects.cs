@@ -5,7 +5,7 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 
 
-    [global::System.Diagnostics.DebuggerDisplayAttribute("View.{ViewName}")]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("View.HoursByProjects")]
     public class HoursByProjects {
         
         private int _Project_ProjectID;

@@ -5,7 +5,7 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 
 
-    [global::System.Diagnostics.DebuggerDisplayAttribute("View.{ViewName}")]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("View.HoursForToday")]
     public class HoursForToday {
         
         private int _Task_TaskID;

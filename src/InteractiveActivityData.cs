@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// derived here. Non-nullable fields read as 0 or false until set, so an unset row cannot be
 	/// told apart from a real 0 or false.
 	/// </summary>
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.InteractiveActivityData")]
 	public class InteractiveActivityData
 	{
 		public InteractiveActivityData() { }

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// Links one task to one assigned project member. An unset ID reads 0, and duplicate pairs are
 	/// not prevented here.
 	/// </summary>
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.InteractiveListActivityAssignee")]
 	public class InteractiveListActivityAssignee
 	{
 		public InteractiveListActivityAssignee() { }

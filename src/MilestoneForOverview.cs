@@ -3,7 +3,7 @@ using System.Diagnostics;
 
 namespace ZalteRex.ClientModel.Entities
 {
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.MilestoneForOverview")]
 	public class MilestoneForOverview
 	{
 	    #region Primitive properties

@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities {
     /// through 6) plus the current user's rights on that task. Setters do no checks, so negative
     /// hours or values over 24 are stored as given.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.HoursForWeek")]
     public class HoursForWeek
     {
         #region Primitive Properties
@@ -416,7 +416,7 @@ namespace ZalteRex.ClientModel.Entities {
     /// same permission flags as HoursForWeek. The two flag sets are separate copies, so adding or
     /// renaming a right means changing both classes.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.IALMasterTasksList")]
     public class IALMasterTasksList
     {
         #region Primitive Properties

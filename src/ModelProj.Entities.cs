@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
     #region View.TaskList_Calendar
 
     /// <summary>This model corresponds to a task list and calendar view.</summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.TaskList_Calendar")]
     public class TaskList_Calendar
     {
         /// <summary>
@@ -190,7 +190,7 @@ namespace ZalteRex.ClientModel.Entities
     #region View.TaskNamesList
 
     /// <summary>This model corresponds to a task names view.</summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.TaskNamesList")]
     public class TaskNamesList
     {
         /// <summary>
@@ -407,7 +407,7 @@ namespace ZalteRex.ClientModel.Entities
     #region View.TaskNamesListForTimeLogger
 
     /// <summary>This model corresponds to a task names view used for time logging.</summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.TaskNamesListForTimeLogger")]
     public class TaskNamesListForTimeLogger
     {
         /// <summary>

@@ -2,7 +2,7 @@ using System.Diagnostics;
 
 namespace ZalteRex.ClientModel.Entities
 {
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.NotMemberPermissions")]
 	public class NotMemberPermissions
 	{
 	    #region Primitive properties

@@ -2,7 +2,7 @@ using System.Diagnostics;
 
 namespace ZalteRex.ClientModel.Entities
 {
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.NotificationUserList")]
 	public class NotificationUserList
 	{
 	    #region Primitive properties

@@ -2,7 +2,7 @@ using System.Diagnostics;
 
 namespace ZalteRex.ClientModel.Entities
 {
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.NotificationUserOptionsView")]
 	public class NotificationUserOptionsView
 	{
 	    #region Primitive properties

@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
   /// raises change notifications, so every value, including each permission flag, is exactly what
   /// the loader assigned.
   /// </summary>
-  [DebuggerDisplay("View.{ViewName}")]
+  [DebuggerDisplay("View.OpenIssueWidgetList")]
   public class OpenIssueWidgetList
   {
     #region Primitive Properties

@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
   /// except that it has no IssueType_Name. The two share no base type, so a new column must be
   /// added to each class separately.
   /// </summary>
-  [DebuggerDisplay("View.{ViewName}")]
+  [DebuggerDisplay("View.OpenRequestWidgetList")]
   public class OpenRequestWidgetList
   {
     #region Primitive Properties

@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// Slim holder for just the notification switch, so it can be read or written without loading
 	/// the full settings object.
 	/// </summary>
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.OptionsEnableNotifications")]
     public class OptionsEnableNotifications
 	{
 		#region Private vars.

@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Holds one parent-task choice together with the current user's rights on it. No member
     /// validates anything, so every value stays as the filling code sets it.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ParentTaskList")]
     public class ParentTaskList
     {	
 		private Int32 _task_TaskID;

@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// One payment row for a project. It is a plain value holder with no checks.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.PaymentList")]
     public class PaymentList
     {	
 		private Int32 _payment_PaymentID;

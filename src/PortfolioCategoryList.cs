@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
     /// A category entry pairing an id with its display name. There is no check that ids are unique
     /// or that the name is non-null.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.PortfolioCategoryList")]
     public class PortfolioCategoryList
     {	
 		private Int32 _portfolioCategory_PortfolioCategoryID;

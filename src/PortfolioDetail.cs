@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Full portfolio record plus the current user's rights. Every right is a plain flag that
     /// starts as false.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.PortfolioDetail")]
     public class PortfolioDetail
     {	
 		private Int32 _portfolio_PortfolioID;

@@ -10,7 +10,7 @@ namespace ZalteRex.ClientModel.Entities
     /// description, status or category. Values are copied by whatever fills the record and are not
     /// linked to a PortfolioDetail.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.PortfolioDetailForStatusReport")]
     public class PortfolioDetailForStatusReport
     {	
 		private Int32 _portfolio_PortfolioID;

@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
     /// A portfolio entry for filter lists: an id, a name and the user's rights. It has no behaviour
     /// of its own.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.PortfolioFiltertList")]
     public class PortfolioFiltertList
     {	
 		private Int32 _portfolio_PortfolioID;

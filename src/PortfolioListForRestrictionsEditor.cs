@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
     /// A portfolio row with an extra free-text ActionsColumn. It holds the same right flags as the
     /// other portfolio lists.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.PortfolioListForRestrictionsEditor")]
     public class PortfolioListForRestrictionsEditor
     {	
 		private Int32 _portfolio_PortfolioID;

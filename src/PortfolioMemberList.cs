@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
     /// A portfolio member with avatar data and per-member rights. Unlike PortfolioMembersLite, its
     /// rights are nullable.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.PortfolioMemberList")]
     public class PortfolioMemberList
     {	
 		private Int32 _portfolioMember_PortfolioMemberID;
@@ -19,10 +19,7 @@ namespace ZalteRex.ClientModel.Entities
 		/// is supplied.
 		/// </summary>
 		private Byte[] _avatar;
-		/// <summary>
-		/// Nullable Int32 as declared, so it may hold null.
-		/// </summary>
-		private Nullable<Int32> _user_Name;
+		private String _user_Name;
 		private Int32 _user_UserID;
 		/// <summary>
 		/// These three rights are nullable Booleans, so null is a third state apart from false.
@@ -51,7 +48,7 @@ namespace ZalteRex.ClientModel.Entities
 			set { _avatar = value; }
 		}
 
-		public Nullable<Int32> User_Name
+		public String User_Name
 		{
 			get { return _user_Name;  }
 			set { _user_Name = value; }

@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
     /// A slim member record. Its rights are plain Booleans that default to false, so an absent
     /// right reads as false with no null state.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.PortfolioMembersLite")]
     public class PortfolioMembersLite
     {	
 		/// <summary>

@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Portfolio id, name and status with the user's rights. It uses shorter property names than
     /// the other portfolio lists.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.PortfolioName")]
     public class PortfolioName
     {	
 		private Int32 _portfolioID;

@@ -9,15 +9,12 @@ namespace ZalteRex.ClientModel.Entities
     /// A user who is not yet assigned to the portfolio, so it has no member id. User_UserID is the
     /// only key.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.PortfolioNotAssignMemberList")]
     public class PortfolioNotAssignMemberList
     {	
 		private String _avatarImage;
 		private Byte[] _avatar;
-		/// <summary>
-		/// Nullable Int32 as declared.
-		/// </summary>
-		private Nullable<Int32> _user_Name;
+		private String _user_Name;
 		private Int32 _user_UserID;
 		/// <summary>
 		/// A role-level flag, not a per-portfolio right. It defaults to false.
@@ -36,7 +33,7 @@ namespace ZalteRex.ClientModel.Entities
 			set { _avatar = value; }
 		}
 
-		public Nullable<Int32> User_Name
+		public String User_Name
 		{
 			get { return _user_Name;  }
 			set { _user_Name = value; }

@@ -3,7 +3,7 @@ namespace ZalteRex.ClientModel.Entities
     using System;
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.PortfolioStatusDetails")]
     public class PortfolioStatusDetails {
         
         private int portfolioStatusId;

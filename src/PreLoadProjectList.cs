@@ -3,7 +3,7 @@ namespace ZalteRex.ClientModel.Entities
     using System;
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.PreLoadProjectList")]
     public class PreLoadProjectList {
         
         private int projectId;

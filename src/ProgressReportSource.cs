@@ -3,7 +3,7 @@ namespace ZalteRex.ClientModel.Entities
     using System;
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProgressReportSource")]
     public class ProgressReportSource {
         
         private int workflowEventId;

@@ -3,7 +3,7 @@ namespace ZalteRex.ClientModel.Entities
     using System;
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectApprover")]
     public class ProjectApprover {
         
         private int projectId;

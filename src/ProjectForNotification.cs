@@ -12,7 +12,7 @@ namespace ZalteRex.ClientModel.Entities
     /// rights on that project. No setter checks or converts its value, so the object holds exactly
     /// what its filler assigned.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectForNotification")]
     public class ProjectForNotification
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Short project overview with a health value and the current user's rights. It is a plain
     /// property bag with no validation and no change notification.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectForOverview")]
     public class ProjectForOverview
     {
         private int _Project_ProjectID;

@@ -10,7 +10,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Holds one project's Gantt chart as a single string, together with the current user's rights
     /// on that project.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectGanttCharts")]
     public class ProjectGanttCharts
     {
         private int _Project_ProjectID;

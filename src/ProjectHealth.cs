@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// A plain data record for one project's health row. Setters store values as given, with no
 	/// checks and no change notification, so bindings will not see later updates.
 	/// </summary>
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.ProjectHealth")]
 	public class ProjectHealth
 	{
 		

@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// ProjectHealth, but its identity and health members are named differently, so copying between
 	/// the two types must map each property by hand.
 	/// </summary>
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.ProjectHealthList")]
 	public class ProjectHealthList
 	{
 		

@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// A node in a project tree, combining display state with the current user's permissions.
 	/// Setting a value changes only this object and raises no notification.
 	/// </summary>
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.ProjectHierarchyItem")]
 	public class ProjectHierarchyItem
 	{
 		

@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// status, priority and customer together with the user's permissions. No field is checked
 	/// against any other.
 	/// </summary>
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.ProjectListForInteractiveActivity")]
 	public class ProjectListForInteractiveActivity
 	{
 		

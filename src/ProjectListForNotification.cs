@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// property is named Table_Column. Setters store values as given, with no checks, so a new
     /// instance has 0 IDs, a null name and every permission flag false.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectListForNotification")]
     public class ProjectListForNotification
     {
         private int _Project_ProjectID;

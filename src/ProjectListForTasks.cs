@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
     /// plus status, dates, progress and portfolio fields. There is no shared base type, so a new
     /// flag must be added to each list class by hand.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectListForTasks")]
     public class ProjectListForTasks
     {
         private int _Project_ProjectID;

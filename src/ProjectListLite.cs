@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Smallest project row: ID, name, a string column and the same set of permission flags as the
     /// other project list classes.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectListLite")]
     public class ProjectListLite
     {
         private int _Project_ProjectID;

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Links a user to a project through ID fields only. No names are held. Every ID defaults to 0
     /// until set.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectMemberDetails")]
     public class ProjectMemberDetails
     {
         private int _ProjectMember_ProjectMemberID;

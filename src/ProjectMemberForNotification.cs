@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Project member row used for notification settings, with the user and role names alongside
     /// their IDs.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectMemberForNotification")]
     public class ProjectMemberForNotification
     {
         private int _ProjectMember_ProjectMemberID;

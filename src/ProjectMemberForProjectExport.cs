@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// Member row for project export, holding a user's identity and hourly rate.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectMemberForProjectExport")]
     public class ProjectMemberForProjectExport
     {
         private int _ProjectMember_ProjectMemberID;

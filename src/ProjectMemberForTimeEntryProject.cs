@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// Per-member flag for whether this member may enter time on behalf of others.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectMemberForTimeEntryProject")]
     public class ProjectMemberForTimeEntryProject
     {
         private int _ProjectMember_ProjectMemberID;

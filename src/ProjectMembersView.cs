@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// Member row for display lists, with name, role and avatar image bytes.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectMembersView")]
     public class ProjectMembersView
     {
         private int _ProjectMember_ProjectMemberID;

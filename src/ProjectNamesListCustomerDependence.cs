@@ -3,7 +3,7 @@ namespace ZalteRex.ClientModel.Entities
     using System;
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectNamesListCustomerDependence")]
     public class ProjectNamesListCustomerDependence
     {
         private Int32 m_Project_ProjectID;

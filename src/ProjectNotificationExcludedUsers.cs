@@ -3,7 +3,7 @@ namespace ZalteRex.ClientModel.Entities
     using System;
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectNotificationExcludedUsers")]
     public class ProjectNotificationExcludedUsers
     {
         private Int32 m_ProjectNotificationUser_ProjectNotificationUserID;

@@ -3,7 +3,7 @@ namespace ZalteRex.ClientModel.Entities
     using System;
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectNotificationList")]
     public class ProjectNotificationList
     {
         private Int32 m_ProjectNotification_ProjectNotificationID;

@@ -3,7 +3,7 @@ namespace ZalteRex.ClientModel.Entities
     using System;
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectNotificationUserOptionsDetail")]
     public class ProjectNotificationUserOptionsDetail
     {
         private Int32 m_ProjectNotificationUserOptions_ProjectNotificationsUserOptionsID;

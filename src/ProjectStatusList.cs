@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// One project status entry. As with the other records, nothing is validated on assignment.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectStatusList")]
     public class ProjectStatusList
     {		
 		#region Properties

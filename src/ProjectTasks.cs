@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
     /// The current user's rights on one task, keyed by Task_TaskID and Task_ProjectID. Both ids are
     /// non-nullable and read 0 when unset.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectTasks")]
     public class ProjectTasks
     {		
 		#region Properties

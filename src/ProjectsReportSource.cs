@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
     /// two classes share no base type, so a flag added to one must be added to the other by hand.
     /// All properties are plain pass-throughs with no validation.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectsReportSource")]
     public class ProjectsReportSource
     {
 

@@ -11,7 +11,7 @@ namespace ZalteRex.ClientModel.Entities
     /// false, 0m) until set, so a row that was never filled cannot be told apart from one holding
     /// real zeros or false.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ProjectsReportSourceByPeriod")]
     public class ProjectsReportSourceByPeriod
     {		
 		#region Properties

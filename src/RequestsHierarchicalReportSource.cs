@@ -5,7 +5,7 @@ using System.Diagnostics;
 namespace ZalteRex.ClientModel.Entities 
 {
 
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.RequestsHierarchicalReportSource")]
 	public class RequestsHierarchicalReportSource
 	{
 		/// <summary>

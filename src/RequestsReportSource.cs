@@ -4,7 +4,7 @@ namespace ZalteRex.ClientModel.Entities
     using System.Diagnostics;
 
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.RequestsReportSource")]
     public class RequestsReportSource
     {
         /// <summary>

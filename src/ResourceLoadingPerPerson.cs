@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Per-person total row for resource loading. All three values are stored as given, with no
     /// checks.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ResourceLoadingPerPerson")]
     public class ResourceLoadingPerPerson
     {
         private int _resourceLoadingPerPersonEntity_UserID;

@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
     /// hours for a single date. Fields default to 0, false, null or DateTime.MinValue until
     /// assigned.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.ResourceLoadingReportData")]
     public class ResourceLoadingReportData
     {
         private int _userID;

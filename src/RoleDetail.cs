@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// A role definition with its hourly rate and role-level permission flags. Every property is a
     /// plain stored value with no validation or derived logic.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.RoleDetail")]
     public class RoleDetail
     {
         private int _role_RoleID;

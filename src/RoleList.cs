@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// One row of a role listing. Setters store values as given, with no checks and no change
     /// notification.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.RoleList")]
     public  class RoleList
     {
 

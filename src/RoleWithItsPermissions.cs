@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
     /// defaults for project members in this role (DefaultPermissionsForRole_), and the member
     /// permission row (MemberPermission_). Every field is a plain stored value with no checks.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.RoleWithItsPermissions")]
     public  class RoleWithItsPermissions
     {
 

@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// One security log row. Nothing here checks that the actor and the user names differ or are
     /// set.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.SecurityLogList")]
     public  class SecurityLogList
     {
 

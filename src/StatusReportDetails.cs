@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Detail view of one status report with names joined from its user, creator, project and
     /// portfolio. Values are stored as given.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.StatusReportDetails")]
     public  class StatusReportDetails
     {
 

@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
     /// the joined record it was read from, so StatusReport_, User_ and CreatorUser_ values come
     /// from different sources.
     /// </summary>
-    [DebuggerDisplayAttribute("View.{ViewName}")]
+    [DebuggerDisplayAttribute("View.StatusReportsList")]
     public class StatusReportsList
     {
         private int statusReport_StatusReportIDField;

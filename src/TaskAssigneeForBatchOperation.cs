@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Carries only identifiers for batch work on assignees; every value is a non-nullable int that
     /// reads 0 until assigned.
     /// </summary>
-    [DebuggerDisplayAttribute("View.{ViewName}")]
+    [DebuggerDisplayAttribute("View.TaskAssigneeForBatchOperation")]
     public class TaskAssigneeForBatchOperation
     {
         private int taskAssignee_TaskAssigneeIDField;

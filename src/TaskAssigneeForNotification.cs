@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Assignee row for notifications, carrying names next to the ids so text can be built without
     /// further lookups.
     /// </summary>
-    [DebuggerDisplayAttribute("View.{ViewName}")]
+    [DebuggerDisplayAttribute("View.TaskAssigneeForNotification")]
     public class TaskAssigneeForNotification
     {
         private int taskAssignee_TaskAssigneeIDField;

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// Assignee row for a task, including the member's role and completion state.
     /// </summary>
-    [DebuggerDisplayAttribute("View.{ViewName}")]
+    [DebuggerDisplayAttribute("View.TaskAssignees")]
     public class TaskAssignees
     {
         private int taskAssignee_TaskIDField;

@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Attachment row for notifications that carries the task, project, type and uploader names
     /// with their ids, so a message can be built from this one object.
     /// </summary>
-    [DebuggerDisplayAttribute("View.{ViewName}")]
+    [DebuggerDisplayAttribute("View.TaskAttachmentForNotification")]
     public class TaskAttachmentForNotification
     {
         private int taskAttachment_TaskAttachmentIDField;

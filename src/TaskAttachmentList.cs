@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Editable attachment row for a task list, holding both the stored attachment values and
     /// working values used while editing.
     /// </summary>
-    [DebuggerDisplayAttribute("View.{ViewName}")]
+    [DebuggerDisplayAttribute("View.TaskAttachmentList")]
     public class TaskAttachmentList
     {
         private int taskAttachment_TaskAttachmentIDField;

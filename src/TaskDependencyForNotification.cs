@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// Dependency between two tasks, carrying task names for notification text.
     /// </summary>
-    [DebuggerDisplayAttribute("View.{ViewName}")]
+    [DebuggerDisplayAttribute("View.TaskDependencyForNotification")]
     public class TaskDependencyForNotification
     {
         private int taskDependency_TaskDependencyIDField;

@@ -3,7 +3,7 @@ using System.Diagnostics;
 namespace ZalteRex.ClientModel.Entities
 {
 ///<summary>Instances of this class are records of the view TaskDetailForParametersUpdate.</summary>
-[DebuggerDisplay("View.{ViewName}")]
+[DebuggerDisplay("View.TaskDetailForParametersUpdate")]
 public class TaskDetailForParametersUpdate{
 	#region Properties
 	///<summary>Task_TaskID</summary>

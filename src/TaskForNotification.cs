@@ -3,7 +3,7 @@ using System.Diagnostics;
 namespace ZalteRex.ClientModel.Entities
 {
 ///<summary>Instances of this class are records of the view TaskForNotification.</summary>
-[DebuggerDisplay("View.{ViewName}")]
+[DebuggerDisplay("View.TaskForNotification")]
 public class TaskForNotification{
 	#region Properties
 	///<summary>Task_TaskID</summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace ZalteRex.ClientModel.Entities
 {
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.TaskInfoForTimeEntry")]
 	
 	public class TaskInfoForTimeEntry
 	{

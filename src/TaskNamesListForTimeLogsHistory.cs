@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// <summary>
 	/// Represents a row of the task names list used for time log history.
 	/// </summary>
-	[DebuggerDisplay("View.{ViewName}")]
+	[DebuggerDisplay("View.TaskNamesListForTimeLogsHistory")]
 	public class TaskNamesListForTimeLogsHistory
 	{
 		

@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// Flat record for one task row in a task list. Every setter stores its value unchanged, so
 	/// nothing here checks ranges, date order or consistency between fields.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.TaskService_AllTasks")]
 	public class TaskService_AllTasks
 	{
 		private int _Task_TaskID;

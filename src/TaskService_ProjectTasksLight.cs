@@ -9,7 +9,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// TaskService_AllTasks, without progress, duration, estimates or hierarchy. Setters store
 	/// values unchanged.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.TaskService_ProjectTasksLight")]
 	public class TaskService_ProjectTasksLight
 	{
 		/// <summary>

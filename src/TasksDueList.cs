@@ -3,7 +3,7 @@ using System.Diagnostics;
 
 namespace ZalteRex.ClientModel.Entities
 {
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.TasksDueList")]
     public class TasksDueList
     {
         private int _task_TaskID;

@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// Task row used for exporting a project. Adds name, description, priority order and milestone
 	/// flag to the dates, hierarchy and permission flags. Every setter stores its value unchanged.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.TasksForExportProject")]
 	public class TasksForExportProject
 	{
 		private int _Task_TaskID;

@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities {
     ///All column values are available as strongly-typed properties
     ///Some navigation properties are also available, and their names are ForeignEntityName_ColumnName   
     /// </summary>
-    [global::System.Diagnostics.DebuggerDisplayAttribute("View.{ViewName}")]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("View.TasksImport")]
     public class TasksImport {
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Plain property bag with no validation; every setter stores the value as given. CanEdit and
     /// CanDelete are separate flags, so a row can allow one action and not the other.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplayAttribute("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplayAttribute("View.TestView2")]
     public class TestView2
     {
         private int tempIdField;

@@ -4,7 +4,7 @@ namespace ZalteRex.ClientModel.Entities
     /// One colour-coded progress threshold. Nothing here checks ordering, duplicate values or the
     /// colour format, so any ranking by Threshold_Value must be done by the consumer.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplayAttribute("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplayAttribute("View.ThresholdList")]
     public class ThresholdList
     {
         private int threshold_ThresholdIDField;

@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Import shape of a time entry, keyed by user only with no task or project fields. Setters
     /// accept any value, including a zero duration or a negative one.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplayAttribute("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplayAttribute("View.TimeEntriesImport")]
     public class TimeEntriesImport
     {
         private int timeEntry_TimeEntryIDField;

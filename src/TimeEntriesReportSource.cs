@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
     /// status data. Task and project values repeat on every entry row, so summing them across rows
     /// counts a task or project once per entry.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplayAttribute("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplayAttribute("View.TimeEntriesReportSource")]
     public class TimeEntriesReportSource
     {
         private int timeEntry_TimeEntryIDField;

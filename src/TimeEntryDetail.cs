@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// Single-entry detail shape. It holds ids only, with no user, task or project names, so
     /// display text must be resolved elsewhere.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplayAttribute("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplayAttribute("View.TimeEntryDetail")]
     public class TimeEntryDetail
     {
         private int timeEntry_TimeEntryIDField;

@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// List-row shape carrying both ids and display names. The names are stored as given and are
     /// not kept in step with the ids.
     /// </summary>
-    [System.Diagnostics.DebuggerDisplayAttribute("View.{ViewName}")]
+    [System.Diagnostics.DebuggerDisplayAttribute("View.TimeEntryList")]
     public class TimeEntryList
     {
         private int timeEntry_TimeEntryIDField;

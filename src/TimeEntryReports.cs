@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// The object contains the information about the 'TimeEntry_Reports' view.
     ///  Primary key: TimeEntryID (primary key column: 'TimeEntry_TimeEntryID' of table: 'TimeEntry'.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.TimeEntryReports")]
     public class TimeEntryReports
     {    			
 		/// <summary>

@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// The object contains the information about the 'TimeLog_WeeklyView_Data' view.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.TimeLogWeeklyViewData")]
     public class TimeLogWeeklyViewData
     {    			
 		/// <summary>

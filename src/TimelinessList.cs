@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
     /// The object contains the information about the 'Timeliness_List' view.
     ///  Primary key: TimelinessID (primary key column: 'Timeliness_TimelinessID' of table: 'Timeliness'.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.TimelinessList")]
     public class TimelinessList
     {    			
 		private int timeliness_TimelinessID;		

@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
     /// The object contains the information about the 'User_Detail' view.
     ///  Primary key: UserID (primary key column: 'User_UserID' of table: 'User'.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.UserDetail")]
     public class UserDetail
     {    			
 		/// <summary>

@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// The object contains the information about the 'User_ForFilters' view.
      /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.UserForFilters")]
     public class UserForFilters
     {    			
         /// <summary>

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
     /// The object contains the information about the 'User_ForNotification' view.
     ///  Primary key: UserID (primary key column: 'User_UserID' of table: 'User'.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.UserForNotification")]
     public class UserForNotification
     {    			
 		private int user_UserID;

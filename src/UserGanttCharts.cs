@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
     /// <summary>
     /// The object contains the information about the 'User_GanttCharts' view.
     /// </summary>
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.UserGanttCharts")]
     public class UserGanttCharts
     {    			
 		private int user_UserID;

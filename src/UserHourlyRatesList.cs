@@ -3,16 +3,16 @@ namespace ZalteRex.ClientModel.Entities
     using System;
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.UserHourlyRatesList")]
     public class UserHourlyRatesList
     {
-        private System.Nullable<decimal> _userHourlyRates_Date;
-        private System.Nullable<System.DateTime> _userHourlyRates_HourlyRate;
+        private System.Nullable<System.DateTime> _userHourlyRates_Date;
+        private System.Nullable<decimal> _userHourlyRates_HourlyRate;
         private System.Nullable<System.DateTime> _dateEnd;
         private System.Nullable<System.DateTime> _isOneDate;
         private string _actionsColumn;
 
-        public System.Nullable<decimal> UserHourlyRates_Date
+        public System.Nullable<System.DateTime> UserHourlyRates_Date
         {
             get
             {
@@ -24,7 +24,7 @@ namespace ZalteRex.ClientModel.Entities
             }
         }
 
-        public System.Nullable<System.DateTime> UserHourlyRates_HourlyRate
+        public System.Nullable<decimal> UserHourlyRates_HourlyRate
         {
             get
             {

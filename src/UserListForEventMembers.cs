@@ -2,7 +2,7 @@ namespace ZalteRex.ClientModel.Entities
 {
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.UserListForEventMembers")]
     public class UserListForEventMembers
     {
         private int _user_UserID;

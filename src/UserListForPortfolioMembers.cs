@@ -2,7 +2,7 @@ namespace ZalteRex.ClientModel.Entities
 {
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.UserListForPortfolioMembers")]
     public class UserListForPortfolioMembers
     {
         private string _avatarImage;

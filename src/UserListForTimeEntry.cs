@@ -2,7 +2,7 @@ namespace ZalteRex.ClientModel.Entities
 {
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.UserListForTimeEntry")]
     public class UserListForTimeEntry
     {
         /// <summary>

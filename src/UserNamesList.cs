@@ -2,7 +2,7 @@ namespace ZalteRex.ClientModel.Entities
 {
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.UserNamesList")]
     public class UserNamesList
     {
         private int _user_UserID;

@@ -2,7 +2,7 @@ namespace ZalteRex.ClientModel.Entities
 {
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.UserScheduleList")]
     public class UserScheduleList
     {
         private int _userScheduleView_UserID;

@@ -2,7 +2,7 @@ namespace ZalteRex.ClientModel.Entities
 {
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.VacationTypeList")]
     public class VacationTypeList
     {
         private int _vacationType_VacationTypeID;

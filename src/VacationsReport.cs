@@ -3,7 +3,7 @@ namespace ZalteRex.ClientModel.Entities
     using System;
     using System.Diagnostics;
 
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.VacationsReport")]
     public class VacationsReport
     {
         private System.Nullable<System.DateTime> _vacationsReportEntity_DateEntry;

@@ -3,7 +3,7 @@ using System.Diagnostics;
 
 namespace ZalteRex.ClientModel.Entities {
     #region EarnedValueAnalysis
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.EarnedValueAnalysis")]
     public class EarnedValueAnalysis {
         private int fProjectProjectID;
         private string fProjectName;
@@ -86,7 +86,7 @@ namespace ZalteRex.ClientModel.Entities {
     #endregion
 
     #region EPMembershipUser
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.EPMembershipUser")]
     public class EPMembershipUser {
         private int fUserUserID;
         private string fUserLogin;
@@ -161,7 +161,7 @@ namespace ZalteRex.ClientModel.Entities {
     #endregion
 
     #region EstimatedVsActual
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.EstimatedVsActual")]
     public class EstimatedVsActual {
         private int fProjectProjectID;
         private string fProjectName;
@@ -219,7 +219,7 @@ namespace ZalteRex.ClientModel.Entities {
     #endregion
 
     #region EventDetail
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.EventDetail")]
     public class EventDetail {
         private int fEventEventID;
         private string fEventDescription;
@@ -245,7 +245,7 @@ namespace ZalteRex.ClientModel.Entities {
     #endregion
 
     #region EventForNotification
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.EventForNotification")]
     public class EventForNotification {
         private int fEventEventID;
         private string fEventName;
@@ -279,7 +279,7 @@ namespace ZalteRex.ClientModel.Entities {
     #endregion
 
     #region EventList_Calendar
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.EventList_Calendar")]
     public class EventList_Calendar {
         private int fEventEventID;
         private string fEventName;
@@ -293,7 +293,7 @@ namespace ZalteRex.ClientModel.Entities {
     #endregion
 
     #region EventLogList
-    [DebuggerDisplay("View.{ViewName}")]
+    [DebuggerDisplay("View.EventLogList")]
     public class EventLogList {
         private int fEventLogEntryID;
         /// <summary>

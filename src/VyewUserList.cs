@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// with the account. Every property is a plain get/set with no checks, so values arrive exactly
 	/// as set.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.VyewUserList")]
 	public class VyewUserList
 	{
 		int _VyewUser_VyewUserID;

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// One recent message tied to a task. Unset ints stay 0 and an unset post date stays
 	/// DateTime.MinValue, so 0 or MinValue can mean "not filled".
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.WhatsNewMessages")]
 	public class WhatsNewMessages
 	{
 		int _Message_MessageID;

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// One workflow event on a project, plus the viewer's permission flags on that project. Every
 	/// flag defaults to false, so a row that was only partly filled denies rather than grants.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.WhatsNewProjectEvents")]
 	public class WhatsNewProjectEvents
 	{
 		int _Project_ProjectID;

@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// project event row, with time-entry rights added and no member-management flags. Every flag
 	/// defaults to false until it is set.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.WhatsNewTaskEvents")]
 	public class WhatsNewTaskEvents
 	{
 		int _Task_TaskID;

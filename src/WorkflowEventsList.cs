@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// Flat list row of workflow events with names only, not IDs, and no permission flags. It
 	/// cannot by itself tell whether the viewer may act on an entry.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplay("View.{ViewName}")]
+	[System.Diagnostics.DebuggerDisplay("View.WorkflowEventsList")]
 	public class WorkflowEventsList
 	{
 		int _WorkflowEvent_WorkflowEventID;

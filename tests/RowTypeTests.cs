@@ -2,6 +2,11 @@ namespace ZalteRex.ClientModel.Entities.Tests
 {
     using System;
     using System.Collections.Generic;
+    using System.Data;
+    using System.Data.Linq;
+    using System.Data.Linq.Mapping;
+    using System.Data.Linq.SqlClient;
+    using System.Data.Odbc;
     using System.Linq;
     using System.Reflection;
     using Xunit;
@@ -43,6 +48,31 @@ namespace ZalteRex.ClientModel.Entities.Tests
             }
         }
 
+        /// <summary>
+        /// Maps view rows onto row classes by column name, as LINQ to SQL's Translate does, so a
+        /// property whose type cannot hold its column's values fails here.
+        /// </summary>
+        [Fact]
+        public void ViewColumnsMapOntoPropertiesOfTheirType()
+        {
+            DataTable rates = new DataTable();
+            rates.Columns.Add("UserHourlyRates_Date", typeof(DateTime));
+            rates.Columns.Add("UserHourlyRates_HourlyRate", typeof(decimal));
+            rates.Rows.Add(new DateTime(2026, 1, 5), 42.5m);
+            DataTable members = new DataTable();
+            members.Columns.Add("User_UserID", typeof(int));
+            members.Columns.Add("User_Name", typeof(string));
+            members.Rows.Add(12, "Jane Smith");
+            using (RowContext context = new RowContext())
+            {
+                UserHourlyRatesList rate = context.Translate<UserHourlyRatesList>(rates.CreateDataReader()).Single();
+                Assert.Equal(new DateTime(2026, 1, 5), rate.UserHourlyRates_Date);
+                Assert.Equal(42.5m, rate.UserHourlyRates_HourlyRate);
+                Assert.Equal("Jane Smith", context.Translate<PortfolioMemberList>(members.CreateDataReader()).Single().User_Name);
+                Assert.Equal("Jane Smith", context.Translate<PortfolioNotAssignMemberList>(members.CreateDataReader()).Single().User_Name);
+            }
+        }
+
         private static object DefaultValue(Type type)
         {
             return type.IsValueType ? Activator.CreateInstance(type) : null;
@@ -76,6 +106,19 @@ namespace ZalteRex.ClientModel.Entities.Tests
                 return new byte[] { 7 };
             }
             throw new NotSupportedException(valueType.FullName);
+        }
+
+        /// <summary>
+        /// A context over a connection that is never opened: the provider is named, so Translate
+        /// needs no server to tell which one it is.
+        /// </summary>
+        [Provider(typeof(Sql2008Provider))]
+        private sealed class RowContext : DataContext
+        {
+            public RowContext()
+                : base(new OdbcConnection())
+            {
+            }
         }
     }
 }
