@@ -7,47 +7,47 @@ namespace ZalteRex.ClientModel.Entities
 public class TaskDetailForParametersUpdate{
 	#region Properties
 	///<summary>Task_TaskID</summary>
-	private int _tasK_TaskID;
+	private int _task_TaskID;
 	///<summary>Task_Name</summary>
-	private string _tasK_Name;
+	private string _task_Name;
 	///<summary>Task_ParentID</summary>
-	private int? _tasK_ParentID;
+	private int? _task_ParentID;
 	///<summary>Task_Progress</summary>
-	private int _tasK_Progress;
+	private int _task_Progress;
 	///<summary>Task_CreationDate</summary>
-	private System.DateTime? _tasK_CreationDate;
+	private System.DateTime? _task_CreationDate;
 	///<summary>Task_StartDate</summary>
-	private System.DateTime? _tasK_StartDate;
+	private System.DateTime? _task_StartDate;
 	///<summary>Task_EndDate</summary>
-	private System.DateTime? _tasK_EndDate;
+	private System.DateTime? _task_EndDate;
 	///<summary>Task_ActualCompletionDate</summary>
-	private System.DateTime? _tasK_ActualCompletionDate;
+	private System.DateTime? _task_ActualCompletionDate;
 	///<summary>Task_Duration</summary>
-	private int? _tasK_Duration;
+	private int? _task_Duration;
 	///<summary>TaskAggregatedValues_ChildsEstimatedHours</summary>
 	private decimal? _taskAggregatedValues_ChildsEstimatedHours;
 	///<summary>TaskAggregatedValues_EstimatedHours</summary>
 	private decimal? _taskAggregatedValues_EstimatedHours;
 	///<summary>Task_EstimatedHours</summary>
-	private decimal? _tasK_EstimatedHours;
+	private decimal? _task_EstimatedHours;
 	///<summary>Task_BaseEstimatedHours</summary>
-	private decimal? _tasK_BaseEstimatedHours;
+	private decimal? _task_BaseEstimatedHours;
 	///<summary>TaskAggregatedValues_ChildsActualHours</summary>
 	private decimal? _taskAggregatedValues_ChildsActualHours;
 	///<summary>Task_ProjectID</summary>
-	private int _tasK_ProjectID;
+	private int _task_ProjectID;
 	///<summary>Task_IsMilestone</summary>
-	private bool _tasK_IsMilestone;
+	private bool _task_IsMilestone;
 	///<summary>Task_TaskTypeID</summary>
-	private int _tasK_TaskTypeID;
+	private int _task_TaskTypeID;
 	///<summary>Task_TaskStatusID</summary>
-	private int _tasK_TaskStatusID;
+	private int _task_TaskStatusID;
 	///<summary>Task_IssueTypeID</summary>
-	private int? _tasK_IssueTypeID;
+	private int? _task_IssueTypeID;
 	///<summary>Task_FixedDate</summary>
-	private System.DateTime? _tasK_FixedDate;
+	private System.DateTime? _task_FixedDate;
 	///<summary>Task_HasChild</summary>
-	private int? _tasK_HasChild;
+	private int? _task_HasChild;
 	///<summary>CanCreateTasks</summary>
 	private bool _canCreateTasks;
 	///<summary>CanCreateIssues</summary>
@@ -97,8 +97,8 @@ public class TaskDetailForParametersUpdate{
 			// check or change notification. Rules about the data therefore have to be kept by
 			// whoever fills the record. An unset int reads as 0, so a record built without this
 			// value reports task 0 rather than failing.
-			get {return _tasK_TaskID;}
-			set {_tasK_TaskID=value;}
+			get {return _task_TaskID;}
+			set {_task_TaskID=value;}
 		}
 	#endregion
 
@@ -107,8 +107,8 @@ public class TaskDetailForParametersUpdate{
 	public string Task_Name {
 			// Nothing prevents null or an empty string here. A reference field left unset stays
 			// null, so callers that format or compare the name must handle null themselves.
-			get {return _tasK_Name;}
-			set {_tasK_Name=value;}
+			get {return _task_Name;}
+			set {_task_Name=value;}
 		}
 	#endregion
 
@@ -117,8 +117,8 @@ public class TaskDetailForParametersUpdate{
 	public int? Task_ParentID {
 			// Null and 0 are distinct values in this field. Only null means no parent is recorded;
 			// code that treats the two as equal loses that difference.
-			get {return _tasK_ParentID;}
-			set {_tasK_ParentID=value;}
+			get {return _task_ParentID;}
+			set {_task_ParentID=value;}
 		}
 	#endregion
 
@@ -127,16 +127,16 @@ public class TaskDetailForParametersUpdate{
 	public int Task_Progress {
 			// No bounds are enforced on this value. Negative numbers or values above any
 			// percentage scale are stored unchanged and returned as they were set.
-			get {return _tasK_Progress;}
-			set {_tasK_Progress=value;}
+			get {return _task_Progress;}
+			set {_task_Progress=value;}
 		}
 	#endregion
 
 	#region Task_CreationDate
 	///<summary>Task_CreationDate</summary>
 	public System.DateTime? Task_CreationDate {
-			get {return _tasK_CreationDate;}
-			set {_tasK_CreationDate=value;}
+			get {return _task_CreationDate;}
+			set {_task_CreationDate=value;}
 		}
 	#endregion
 
@@ -146,24 +146,24 @@ public class TaskDetailForParametersUpdate{
 			// The start, end, completion and fixed dates are independent nullable fields. Nothing
 			// here keeps the start before the end or ties the duration to their difference, so
 			// each can be null on its own.
-			get {return _tasK_StartDate;}
-			set {_tasK_StartDate=value;}
+			get {return _task_StartDate;}
+			set {_task_StartDate=value;}
 		}
 	#endregion
 
 	#region Task_EndDate
 	///<summary>Task_EndDate</summary>
 	public System.DateTime? Task_EndDate {
-			get {return _tasK_EndDate;}
-			set {_tasK_EndDate=value;}
+			get {return _task_EndDate;}
+			set {_task_EndDate=value;}
 		}
 	#endregion
 
 	#region Task_ActualCompletionDate
 	///<summary>Task_ActualCompletionDate</summary>
 	public System.DateTime? Task_ActualCompletionDate {
-			get {return _tasK_ActualCompletionDate;}
-			set {_tasK_ActualCompletionDate=value;}
+			get {return _task_ActualCompletionDate;}
+			set {_task_ActualCompletionDate=value;}
 		}
 	#endregion
 
@@ -172,8 +172,8 @@ public class TaskDetailForParametersUpdate{
 	public int? Task_Duration {
 			// This is a nullable int held apart from the dates and never derived from them in this
 			// class. Setting the dates does not update it, and setting it does not move them.
-			get {return _tasK_Duration;}
-			set {_tasK_Duration=value;}
+			get {return _task_Duration;}
+			set {_task_Duration=value;}
 		}
 	#endregion
 
@@ -202,16 +202,16 @@ public class TaskDetailForParametersUpdate{
 			// A null value and a value of 0 are distinct. Code that sums hours should decide
 			// whether null counts as zero, since adding a null decimal? to a number in C# yields
 			// null.
-			get {return _tasK_EstimatedHours;}
-			set {_tasK_EstimatedHours=value;}
+			get {return _task_EstimatedHours;}
+			set {_task_EstimatedHours=value;}
 		}
 	#endregion
 
 	#region Task_BaseEstimatedHours
 	///<summary>Task_BaseEstimatedHours</summary>
 	public decimal? Task_BaseEstimatedHours {
-			get {return _tasK_BaseEstimatedHours;}
-			set {_tasK_BaseEstimatedHours=value;}
+			get {return _task_BaseEstimatedHours;}
+			set {_task_BaseEstimatedHours=value;}
 		}
 	#endregion
 
@@ -228,48 +228,48 @@ public class TaskDetailForParametersUpdate{
 	public int Task_ProjectID {
 			// An unset value reads as 0, not null, so a missing project cannot be told apart from
 			// project 0 by this property alone.
-			get {return _tasK_ProjectID;}
-			set {_tasK_ProjectID=value;}
+			get {return _task_ProjectID;}
+			set {_task_ProjectID=value;}
 		}
 	#endregion
 
 	#region Task_IsMilestone
 	///<summary>Task_IsMilestone</summary>
 	public bool Task_IsMilestone {
-			get {return _tasK_IsMilestone;}
-			set {_tasK_IsMilestone=value;}
+			get {return _task_IsMilestone;}
+			set {_task_IsMilestone=value;}
 		}
 	#endregion
 
 	#region Task_TaskTypeID
 	///<summary>Task_TaskTypeID</summary>
 	public int Task_TaskTypeID {
-			get {return _tasK_TaskTypeID;}
-			set {_tasK_TaskTypeID=value;}
+			get {return _task_TaskTypeID;}
+			set {_task_TaskTypeID=value;}
 		}
 	#endregion
 
 	#region Task_TaskStatusID
 	///<summary>Task_TaskStatusID</summary>
 	public int Task_TaskStatusID {
-			get {return _tasK_TaskStatusID;}
-			set {_tasK_TaskStatusID=value;}
+			get {return _task_TaskStatusID;}
+			set {_task_TaskStatusID=value;}
 		}
 	#endregion
 
 	#region Task_IssueTypeID
 	///<summary>Task_IssueTypeID</summary>
 	public int? Task_IssueTypeID {
-			get {return _tasK_IssueTypeID;}
-			set {_tasK_IssueTypeID=value;}
+			get {return _task_IssueTypeID;}
+			set {_task_IssueTypeID=value;}
 		}
 	#endregion
 
 	#region Task_FixedDate
 	///<summary>Task_FixedDate</summary>
 	public System.DateTime? Task_FixedDate {
-			get {return _tasK_FixedDate;}
-			set {_tasK_FixedDate=value;}
+			get {return _task_FixedDate;}
+			set {_task_FixedDate=value;}
 		}
 	#endregion
 
@@ -278,8 +278,8 @@ public class TaskDetailForParametersUpdate{
 	public int? Task_HasChild {
 			// This field is declared as an int?, not a bool. Callers should compare it with the
 			// values they expect rather than assume it holds only 0 or 1.
-			get {return _tasK_HasChild;}
-			set {_tasK_HasChild=value;}
+			get {return _task_HasChild;}
+			set {_task_HasChild=value;}
 		}
 	#endregion
 

@@ -7,77 +7,77 @@ namespace ZalteRex.ClientModel.Entities
 public class TaskForNotification{
 	#region Properties
 	///<summary>Task_TaskID</summary>
-	private int _tasK_TaskID;
+	private int _task_TaskID;
 	///<summary>Task_Name</summary>
-	private string _tasK_Name;
+	private string _task_Name;
 	///<summary>Task_Description</summary>
-	private string _tasK_Description;
+	private string _task_Description;
 	///<summary>Task_ParentID</summary>
-	private int? _tasK_ParentID;
+	private int? _task_ParentID;
 	///<summary>ParentTaskName</summary>
 	private string _parentTaskName;
 	///<summary>Task_Progress</summary>
-	private int _tasK_Progress;
+	private int _task_Progress;
 	///<summary>Task_Approved</summary>
-	private bool? _tasK_Approved;
+	private bool? _task_Approved;
 	///<summary>Task_CreationDate</summary>
-	private System.DateTime? _tasK_CreationDate;
+	private System.DateTime? _task_CreationDate;
 	///<summary>Task_StartDate</summary>
-	private System.DateTime? _tasK_StartDate;
+	private System.DateTime? _task_StartDate;
 	///<summary>Task_EndDate</summary>
-	private System.DateTime? _tasK_EndDate;
+	private System.DateTime? _task_EndDate;
 	///<summary>Task_Duration</summary>
-	private int? _tasK_Duration;
+	private int? _task_Duration;
 	///<summary>Task_EstimatedHours</summary>
-	private decimal? _tasK_EstimatedHours;
+	private decimal? _task_EstimatedHours;
 	///<summary>TaskAggregatedValues_ActualHours</summary>
 	private decimal? _taskAggregatedValues_ActualHours;
 	///<summary>Task_FixedDate</summary>
-	private System.DateTime? _tasK_FixedDate;
+	private System.DateTime? _task_FixedDate;
 	///<summary>Task_BillingType</summary>
-	private int? _tasK_BillingType;
+	private int? _task_BillingType;
 	///<summary>Task_BillingAmount</summary>
-	private decimal? _tasK_BillingAmount;
+	private decimal? _task_BillingAmount;
 	///<summary>Task_ProjectID</summary>
-	private int _tasK_ProjectID;
+	private int _task_ProjectID;
 	///<summary>Project_Name</summary>
-	private string _projecT_Name;
+	private string _project_Name;
 	///<summary>Task_CategoryID</summary>
-	private int? _tasK_CategoryID;
+	private int? _task_CategoryID;
 	///<summary>Category_Name</summary>
-	private string _categorY_Name;
+	private string _category_Name;
 	///<summary>Task_TaskTypeID</summary>
-	private int _tasK_TaskTypeID;
+	private int _task_TaskTypeID;
 	///<summary>TaskType_Name</summary>
-	private string _tasktypE_Name;
+	private string _taskType_Name;
 	///<summary>Task_TaskStatusID</summary>
-	private int _tasK_TaskStatusID;
+	private int _task_TaskStatusID;
 	///<summary>TaskStatus_Name</summary>
-	private string _taskstatuS_Name;
+	private string _taskStatus_Name;
 	///<summary>Task_PriorityID</summary>
-	private int _tasK_PriorityID;
+	private int _task_PriorityID;
 	///<summary>TaskPriority_Name</summary>
-	private string _taskprioritY_Name;
+	private string _taskPriority_Name;
 	///<summary>Task_CreatorID</summary>
-	private int _tasK_CreatorID;
+	private int _task_CreatorID;
 	///<summary>TaskCreatorUser_Name</summary>
-	private string _taskcreatoruseR_Name;
+	private string _taskCreatorUser_Name;
 	///<summary>Task_IssueTypeID</summary>
-	private int? _tasK_IssueTypeID;
+	private int? _task_IssueTypeID;
 	///<summary>IssueType_Name</summary>
-	private string _issuetypE_Name;
+	private string _issueType_Name;
 	///<summary>TaskStatus_TreatAsCompleted</summary>
-	private bool _taskstatuS_TreatAsCompleted;
+	private bool _taskStatus_TreatAsCompleted;
 	///<summary>TaskStatus_InternalTaskStatusID</summary>
-	private int? _taskstatuS_InternalTaskStatusID;
+	private int? _taskStatus_InternalTaskStatusID;
 	///<summary>Assignees</summary>
 	private string _assignees;
 	///<summary>AssigneesComma</summary>
-	private string _assigneescomma;
+	private string _assigneesComma;
 	///<summary>AssigneesID</summary>
-	private string _assigneesid;
+	private string _assigneesId;
 	///<summary>LoggedUserName</summary>
-	private string _loggeduseR_Name;
+	private string _loggedUserName;
 	///<summary>CanCreateTasks</summary>
 	private bool _canCreateTasks;
 	///<summary>CanCreateIssues</summary>
@@ -126,16 +126,16 @@ public class TaskForNotification{
 			// Setters throughout this class store the value as given, without validation or change
 			// notification. Ints left unset read as 0, bools as false, and strings and nullables
 			// as null.
-			get {return _tasK_TaskID;}
-			set {_tasK_TaskID=value;}
+			get {return _task_TaskID;}
+			set {_task_TaskID=value;}
 		}
 	#endregion
 
 	#region Task_Name
 	///<summary>Task_Name</summary>
 	public string Task_Name {
-			get {return _tasK_Name;}
-			set {_tasK_Name=value;}
+			get {return _task_Name;}
+			set {_task_Name=value;}
 		}
 	#endregion
 
@@ -144,8 +144,8 @@ public class TaskForNotification{
 	public string Task_Description {
 			// The description is stored exactly as set, with no trimming, length limit or
 			// encoding. Any text a notification shows from it is passed on as it was received.
-			get {return _tasK_Description;}
-			set {_tasK_Description=value;}
+			get {return _task_Description;}
+			set {_task_Description=value;}
 		}
 	#endregion
 
@@ -154,8 +154,8 @@ public class TaskForNotification{
 	public int? Task_ParentID {
 			// The parent ID and the parent name are separate fields. Nothing keeps them
 			// consistent, so one can be set while the other is null.
-			get {return _tasK_ParentID;}
-			set {_tasK_ParentID=value;}
+			get {return _task_ParentID;}
+			set {_task_ParentID=value;}
 		}
 	#endregion
 
@@ -170,8 +170,8 @@ public class TaskForNotification{
 	#region Task_Progress
 	///<summary>Task_Progress</summary>
 	public int Task_Progress {
-			get {return _tasK_Progress;}
-			set {_tasK_Progress=value;}
+			get {return _task_Progress;}
+			set {_task_Progress=value;}
 		}
 	#endregion
 
@@ -180,32 +180,32 @@ public class TaskForNotification{
 	public bool? Task_Approved {
 			// This is a three-state value. Null is distinct from false, so code that tests only
 			// for true or false should decide how to treat a missing approval.
-			get {return _tasK_Approved;}
-			set {_tasK_Approved=value;}
+			get {return _task_Approved;}
+			set {_task_Approved=value;}
 		}
 	#endregion
 
 	#region Task_CreationDate
 	///<summary>Task_CreationDate</summary>
 	public System.DateTime? Task_CreationDate {
-			get {return _tasK_CreationDate;}
-			set {_tasK_CreationDate=value;}
+			get {return _task_CreationDate;}
+			set {_task_CreationDate=value;}
 		}
 	#endregion
 
 	#region Task_StartDate
 	///<summary>Task_StartDate</summary>
 	public System.DateTime? Task_StartDate {
-			get {return _tasK_StartDate;}
-			set {_tasK_StartDate=value;}
+			get {return _task_StartDate;}
+			set {_task_StartDate=value;}
 		}
 	#endregion
 
 	#region Task_EndDate
 	///<summary>Task_EndDate</summary>
 	public System.DateTime? Task_EndDate {
-			get {return _tasK_EndDate;}
-			set {_tasK_EndDate=value;}
+			get {return _task_EndDate;}
+			set {_task_EndDate=value;}
 		}
 	#endregion
 
@@ -214,16 +214,16 @@ public class TaskForNotification{
 	public int? Task_Duration {
 			// The duration is stored apart from the start and end dates and is never derived from
 			// them here. Setting the dates does not update it, and setting it does not move them.
-			get {return _tasK_Duration;}
-			set {_tasK_Duration=value;}
+			get {return _task_Duration;}
+			set {_task_Duration=value;}
 		}
 	#endregion
 
 	#region Task_EstimatedHours
 	///<summary>Task_EstimatedHours</summary>
 	public decimal? Task_EstimatedHours {
-			get {return _tasK_EstimatedHours;}
-			set {_tasK_EstimatedHours=value;}
+			get {return _task_EstimatedHours;}
+			set {_task_EstimatedHours=value;}
 		}
 	#endregion
 
@@ -240,8 +240,8 @@ public class TaskForNotification{
 	#region Task_FixedDate
 	///<summary>Task_FixedDate</summary>
 	public System.DateTime? Task_FixedDate {
-			get {return _tasK_FixedDate;}
-			set {_tasK_FixedDate=value;}
+			get {return _task_FixedDate;}
+			set {_task_FixedDate=value;}
 		}
 	#endregion
 
@@ -250,32 +250,32 @@ public class TaskForNotification{
 	public int? Task_BillingType {
 			// The billing type and the billing amount are separate nullable fields. Nothing here
 			// requires an amount when a type is present, or the other way round.
-			get {return _tasK_BillingType;}
-			set {_tasK_BillingType=value;}
+			get {return _task_BillingType;}
+			set {_task_BillingType=value;}
 		}
 	#endregion
 
 	#region Task_BillingAmount
 	///<summary>Task_BillingAmount</summary>
 	public decimal? Task_BillingAmount {
-			get {return _tasK_BillingAmount;}
-			set {_tasK_BillingAmount=value;}
+			get {return _task_BillingAmount;}
+			set {_task_BillingAmount=value;}
 		}
 	#endregion
 
 	#region Task_ProjectID
 	///<summary>Task_ProjectID</summary>
 	public int Task_ProjectID {
-			get {return _tasK_ProjectID;}
-			set {_tasK_ProjectID=value;}
+			get {return _task_ProjectID;}
+			set {_task_ProjectID=value;}
 		}
 	#endregion
 
 	#region Project_Name
 	///<summary>Project_Name</summary>
 	public string Project_Name {
-			get {return _projecT_Name;}
-			set {_projecT_Name=value;}
+			get {return _project_Name;}
+			set {_project_Name=value;}
 		}
 	#endregion
 
@@ -285,16 +285,16 @@ public class TaskForNotification{
 			// Every ID and name pair in this class, such as category, type, status, priority,
 			// creator and issue type, is stored as two unrelated fields. Changing an ID does not
 			// refresh the name that goes with it.
-			get {return _tasK_CategoryID;}
-			set {_tasK_CategoryID=value;}
+			get {return _task_CategoryID;}
+			set {_task_CategoryID=value;}
 		}
 	#endregion
 
 	#region Category_Name
 	///<summary>Category_Name</summary>
 	public string Category_Name {
-			get {return _categorY_Name;}
-			set {_categorY_Name=value;}
+			get {return _category_Name;}
+			set {_category_Name=value;}
 		}
 	#endregion
 
@@ -303,80 +303,80 @@ public class TaskForNotification{
 	public int Task_TaskTypeID {
 			// Non-nullable IDs read as 0 when never set. That 0 cannot be told apart from a real
 			// ID of 0 by this record alone.
-			get {return _tasK_TaskTypeID;}
-			set {_tasK_TaskTypeID=value;}
+			get {return _task_TaskTypeID;}
+			set {_task_TaskTypeID=value;}
 		}
 	#endregion
 
 	#region TaskType_Name
 	///<summary>TaskType_Name</summary>
 	public string TaskType_Name {
-			get {return _tasktypE_Name;}
-			set {_tasktypE_Name=value;}
+			get {return _taskType_Name;}
+			set {_taskType_Name=value;}
 		}
 	#endregion
 
 	#region Task_TaskStatusID
 	///<summary>Task_TaskStatusID</summary>
 	public int Task_TaskStatusID {
-			get {return _tasK_TaskStatusID;}
-			set {_tasK_TaskStatusID=value;}
+			get {return _task_TaskStatusID;}
+			set {_task_TaskStatusID=value;}
 		}
 	#endregion
 
 	#region TaskStatus_Name
 	///<summary>TaskStatus_Name</summary>
 	public string TaskStatus_Name {
-			get {return _taskstatuS_Name;}
-			set {_taskstatuS_Name=value;}
+			get {return _taskStatus_Name;}
+			set {_taskStatus_Name=value;}
 		}
 	#endregion
 
 	#region Task_PriorityID
 	///<summary>Task_PriorityID</summary>
 	public int Task_PriorityID {
-			get {return _tasK_PriorityID;}
-			set {_tasK_PriorityID=value;}
+			get {return _task_PriorityID;}
+			set {_task_PriorityID=value;}
 		}
 	#endregion
 
 	#region TaskPriority_Name
 	///<summary>TaskPriority_Name</summary>
 	public string TaskPriority_Name {
-			get {return _taskprioritY_Name;}
-			set {_taskprioritY_Name=value;}
+			get {return _taskPriority_Name;}
+			set {_taskPriority_Name=value;}
 		}
 	#endregion
 
 	#region Task_CreatorID
 	///<summary>Task_CreatorID</summary>
 	public int Task_CreatorID {
-			get {return _tasK_CreatorID;}
-			set {_tasK_CreatorID=value;}
+			get {return _task_CreatorID;}
+			set {_task_CreatorID=value;}
 		}
 	#endregion
 
 	#region TaskCreatorUser_Name
 	///<summary>TaskCreatorUser_Name</summary>
 	public string TaskCreatorUser_Name {
-			get {return _taskcreatoruseR_Name;}
-			set {_taskcreatoruseR_Name=value;}
+			get {return _taskCreatorUser_Name;}
+			set {_taskCreatorUser_Name=value;}
 		}
 	#endregion
 
 	#region Task_IssueTypeID
 	///<summary>Task_IssueTypeID</summary>
 	public int? Task_IssueTypeID {
-			get {return _tasK_IssueTypeID;}
-			set {_tasK_IssueTypeID=value;}
+			get {return _task_IssueTypeID;}
+			set {_task_IssueTypeID=value;}
 		}
 	#endregion
 
 	#region IssueType_Name
 	///<summary>IssueType_Name</summary>
 	public string IssueType_Name {
-			get {return _issuetypE_Name;}
-			set {_issuetypE_Name=value;}
+			get {return _issueType_Name;}
+			set {_issueType_Name=value;}
 		}
 	#endregion
 
@@ -385,16 +385,16 @@ public class TaskForNotification{
 	public bool TaskStatus_TreatAsCompleted {
 			// This flag is held apart from the status ID and name. It is not derived from them in
 			// this class, so all three must be set together for the record to agree with itself.
-			get {return _taskstatuS_TreatAsCompleted;}
-			set {_taskstatuS_TreatAsCompleted=value;}
+			get {return _taskStatus_TreatAsCompleted;}
+			set {_taskStatus_TreatAsCompleted=value;}
 		}
 	#endregion
 
 	#region TaskStatus_InternalTaskStatusID
 	///<summary>TaskStatus_InternalTaskStatusID</summary>
 	public int? TaskStatus_InternalTaskStatusID {
-			get {return _taskstatuS_InternalTaskStatusID;}
-			set {_taskstatuS_InternalTaskStatusID=value;}
+			get {return _taskStatus_InternalTaskStatusID;}
+			set {_taskStatus_InternalTaskStatusID=value;}
 		}
 	#endregion
 
@@ -411,8 +411,8 @@ public class TaskForNotification{
 	#region AssigneesComma
 	///<summary>AssigneesComma</summary>
 	public string AssigneesComma {
-			get {return _assigneescomma;}
-			set {_assigneescomma=value;}
+			get {return _assigneesComma;}
+			set {_assigneesComma=value;}
 		}
 	#endregion
 
@@ -421,8 +421,8 @@ public class TaskForNotification{
 	public string AssigneesId {
 			// The property is named AssigneesId while its field and summary use "AssigneesID".
 			// Reflection or binding by name must use the property's spelling.
-			get {return _assigneesid;}
-			set {_assigneesid=value;}
+			get {return _assigneesId;}
+			set {_assigneesId=value;}
 		}
 	#endregion
 
@@ -431,8 +431,8 @@ public class TaskForNotification{
 	public string LoggedUserName {
 			// This string is set separately from the task data. It is not derived from the creator
 			// or the assignee fields.
-			get {return _loggeduseR_Name;}
-			set {_loggeduseR_Name=value;}
+			get {return _loggedUserName;}
+			set {_loggedUserName=value;}
 		}
 	#endregion
 
