@@ -20,7 +20,7 @@ namespace ZalteRex.ClientModel.Entities
 		/// Holds a display name string, while CustomField_FieldDataTypeID holds the numeric id; the
 		/// two are not kept in sync here.
 		/// </summary>
-		private string _customFieldDataTypes;
+		private string _customFieldDataTypeDisplayName;
 		private bool _isRequired;
 		private bool _isRestricted;
 		private int _customFieldDataTypeId;
@@ -63,18 +63,15 @@ namespace ZalteRex.ClientModel.Entities
 			}
 		}
 		
-		/// <summary>
-		/// Returns _customFieldDataTypes.
-		/// </summary>
 		public string CustomFieldDataType_DisplayName
 		{
 			get
 			{
-				return this._customFieldDataTypes;
+				return this._customFieldDataTypeDisplayName;
 			}
 			set
 			{
-				this._customFieldDataTypes = value;
+				this._customFieldDataTypeDisplayName = value;
 			}
 		}
 		

@@ -27,18 +27,12 @@ namespace ZalteRex.ClientModel.Entities
 		private Nullable<int> _duration;
 		private Nullable<System.DateTime> _actualCompletionDate;
 		private Nullable<decimal> _estimatedHours;
-		/// <summary>
-		/// This field backs TaskAggregatedValues_ActualHours.
-		/// </summary>
-		private Nullable<decimal> _timecardHours;
+		private Nullable<decimal> _actualHours;
 		private string _category;
 		private int _progress;
 		private string _priority;
 		private int _priorityOrder;
-		/// <summary>
-		/// This field backs Task_Cost.
-		/// </summary>
-		private Nullable<decimal> _budgetCost;
+		private Nullable<decimal> _cost;
 		private Nullable<System.DateTime> _creationDate;
 		private string _taskCreatorUser;
 		private Nullable<System.DateTime> _projectStartDate;
@@ -58,32 +52,23 @@ namespace ZalteRex.ClientModel.Entities
 		/// Every permission flag defaults to false until set, so an object left unfilled grants
 		/// nothing.
 		/// </summary>
-		private bool _allowTasksCreation;
-		private bool _allowIssuesCreation;
-		private bool _allowRequestsCreation;
+		private bool _canCreateTasks;
+		private bool _canCreateIssues;
+		private bool _canCreateRequests;
 		private bool _isProjectMember;
-		/// <summary>
-		/// This field backs CanManage.
-		/// </summary>
-		private bool _allowFullAccess;
-		private bool _allowTimeEntriesCreation;
-		private bool _allowTimeEntriesCreationForOther;
-		/// <summary>
-		/// The *UpdateAssigned fields back the CanManageAssignees* properties.
-		/// </summary>
-		private bool _allowTasksUpdateAssigned;
-		private bool _allowIssuesUpdateAssigned;
-		private bool _allowRequestsUpdateAssigned;
-		private bool _showMembers;
-		private bool _allowTasksUpdate;
-		private bool _allowIssuesUpdate;
-		private bool _allowRequestsUpdate;
-		/// <summary>
-		/// The *UpdateExclusive fields back the CanEditAssigned* properties, not CanEditAll*.
-		/// </summary>
-		private bool _allowTasksUpdateExclusive;
-		private bool _allowIssuesUpdateExclusive;
-		private bool _allowRequestsUpdateExclusive;
+		private bool _canManage;
+		private bool _canCreateTimeEntries;
+		private bool _canCreateTimeEntriesForOther;
+		private bool _canManageAssigneesTasks;
+		private bool _canManageAssigneesIssues;
+		private bool _canManageAssigneesRequests;
+		private bool _canViewMembersAndAssignees;
+		private bool _canEditAllTasks;
+		private bool _canEditAllIssues;
+		private bool _canEditAllRequests;
+		private bool _canEditAssignedTasks;
+		private bool _canEditAssignedIssues;
+		private bool _canEditAssignedRequests;
 		private bool _isPortfolioManager;
 		private bool _canEdit;
 		private bool _canDelete;
@@ -256,19 +241,15 @@ namespace ZalteRex.ClientModel.Entities
 			}
 		}
 		
-		/// <summary>
-		/// Returns _timecardHours. The property name and the field name differ, so search by field
-		/// when tracing.
-		/// </summary>
 		public System.Nullable<decimal> TaskAggregatedValues_ActualHours
 		{
 			get
 			{
-				return this._timecardHours;
+				return this._actualHours;
 			}
 			set
 			{
-				this._timecardHours = value;
+				this._actualHours = value;
 			}
 		}
 		
@@ -320,18 +301,15 @@ namespace ZalteRex.ClientModel.Entities
 			}
 		}
 		
-		/// <summary>
-		/// Returns _budgetCost.
-		/// </summary>
 		public System.Nullable<decimal> Task_Cost
 		{
 			get
 			{
-				return this._budgetCost;
+				return this._cost;
 			}
 			set
 			{
-				this._budgetCost = value;
+				this._cost = value;
 			}
 		}
 		
@@ -477,11 +455,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowTasksCreation;
+				return this._canCreateTasks;
 			}
 			set
 			{
-				this._allowTasksCreation = value;
+				this._canCreateTasks = value;
 			}
 		}
 		
@@ -489,11 +467,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowIssuesCreation;
+				return this._canCreateIssues;
 			}
 			set
 			{
-				this._allowIssuesCreation = value;
+				this._canCreateIssues = value;
 			}
 		}
 		
@@ -501,11 +479,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowRequestsCreation;
+				return this._canCreateRequests;
 			}
 			set
 			{
-				this._allowRequestsCreation = value;
+				this._canCreateRequests = value;
 			}
 		}
 		
@@ -521,18 +499,15 @@ namespace ZalteRex.ClientModel.Entities
 			}
 		}
 		
-		/// <summary>
-		/// Returns _allowFullAccess.
-		/// </summary>
 		public bool CanManage
 		{
 			get
 			{
-				return this._allowFullAccess;
+				return this._canManage;
 			}
 			set
 			{
-				this._allowFullAccess = value;
+				this._canManage = value;
 			}
 		}
 		
@@ -540,11 +515,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowTimeEntriesCreation;
+				return this._canCreateTimeEntries;
 			}
 			set
 			{
-				this._allowTimeEntriesCreation = value;
+				this._canCreateTimeEntries = value;
 			}
 		}
 		
@@ -552,11 +527,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowTimeEntriesCreationForOther;
+				return this._canCreateTimeEntriesForOther;
 			}
 			set
 			{
-				this._allowTimeEntriesCreationForOther = value;
+				this._canCreateTimeEntriesForOther = value;
 			}
 		}
 		
@@ -568,11 +543,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowTasksUpdateAssigned;
+				return this._canManageAssigneesTasks;
 			}
 			set
 			{
-				this._allowTasksUpdateAssigned = value;
+				this._canManageAssigneesTasks = value;
 			}
 		}
 		
@@ -580,11 +555,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowIssuesUpdateAssigned;
+				return this._canManageAssigneesIssues;
 			}
 			set
 			{
-				this._allowIssuesUpdateAssigned = value;
+				this._canManageAssigneesIssues = value;
 			}
 		}
 		
@@ -592,11 +567,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowRequestsUpdateAssigned;
+				return this._canManageAssigneesRequests;
 			}
 			set
 			{
-				this._allowRequestsUpdateAssigned = value;
+				this._canManageAssigneesRequests = value;
 			}
 		}
 		
@@ -604,11 +579,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._showMembers;
+				return this._canViewMembersAndAssignees;
 			}
 			set
 			{
-				this._showMembers = value;
+				this._canViewMembersAndAssignees = value;
 			}
 		}
 		
@@ -616,11 +591,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowTasksUpdate;
+				return this._canEditAllTasks;
 			}
 			set
 			{
-				this._allowTasksUpdate = value;
+				this._canEditAllTasks = value;
 			}
 		}
 		
@@ -628,11 +603,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowIssuesUpdate;
+				return this._canEditAllIssues;
 			}
 			set
 			{
-				this._allowIssuesUpdate = value;
+				this._canEditAllIssues = value;
 			}
 		}
 		
@@ -640,27 +615,26 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowRequestsUpdate;
+				return this._canEditAllRequests;
 			}
 			set
 			{
-				this._allowRequestsUpdate = value;
+				this._canEditAllRequests = value;
 			}
 		}
 		
 		/// <summary>
-		/// Returns _allowTasksUpdateExclusive. It is independent of CanEditAllTasks, and neither
-		/// flag implies the other.
+		/// It is independent of CanEditAllTasks, and neither flag implies the other.
 		/// </summary>
 		public bool CanEditAssignedTasks
 		{
 			get
 			{
-				return this._allowTasksUpdateExclusive;
+				return this._canEditAssignedTasks;
 			}
 			set
 			{
-				this._allowTasksUpdateExclusive = value;
+				this._canEditAssignedTasks = value;
 			}
 		}
 		
@@ -668,11 +642,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowIssuesUpdateExclusive;
+				return this._canEditAssignedIssues;
 			}
 			set
 			{
-				this._allowIssuesUpdateExclusive = value;
+				this._canEditAssignedIssues = value;
 			}
 		}
 		
@@ -680,11 +654,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._allowRequestsUpdateExclusive;
+				return this._canEditAssignedRequests;
 			}
 			set
 			{
-				this._allowRequestsUpdateExclusive = value;
+				this._canEditAssignedRequests = value;
 			}
 		}
 		

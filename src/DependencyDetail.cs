@@ -8,7 +8,7 @@ namespace ZalteRex.ClientModel.Entities
 	[System.Diagnostics.DebuggerDisplay("View.DependencyDetail")]
 	public class DependencyDetail : object
 	{
-		private int _tdId;
+		private int _taskDependencyId;
 		/// <summary>
 		/// This is a raw int with no range check here.
 		/// </summary>
@@ -28,11 +28,11 @@ namespace ZalteRex.ClientModel.Entities
 		{
 			get
 			{
-				return this._tdId;
+				return this._taskDependencyId;
 			}
 			set
 			{
-				this._tdId = value;
+				this._taskDependencyId = value;
 			}
 		}
 		

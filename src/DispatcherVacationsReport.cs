@@ -8,17 +8,17 @@ namespace ZalteRex.ClientModel.Entities
 	[System.Diagnostics.DebuggerDisplay("View.DispatcherVacationsReport")]
 	public class DispatcherVacationsReport : object
 	{
-		private Nullable<System.DateTime> _report;
+		private Nullable<System.DateTime> _dateEntry;
 		
 		public System.Nullable<System.DateTime> DispatcherVacationsReportEntity_DateEntry
 		{
 			get
 			{
-				return this._report;
+				return this._dateEntry;
 			}
 			set
 			{
-				this._report = value;
+				this._dateEntry = value;
 			}
 		}
 	}

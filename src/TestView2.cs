@@ -10,15 +10,15 @@ namespace ZalteRex.ClientModel.Entities
     [System.Diagnostics.DebuggerDisplayAttribute("View.TestView2")]
     public class TestView2
     {
-        private int tempIdField;
+        private int testExpr_TestIDField;
         
-        private string nameField;
+        private string testExpr_Expr1Field;
         
         /// <summary>
         /// Nullable, unlike the int key above, so a row may carry no value here; callers must check
         /// HasValue before reading Value.
         /// </summary>
-        private System.Nullable<int> threshold_ThresholdIDField;
+        private System.Nullable<int> expr2Field;
         
         private bool canEditField;
         
@@ -28,11 +28,11 @@ namespace ZalteRex.ClientModel.Entities
         {
             get
             {
-                return this.tempIdField;
+                return this.testExpr_TestIDField;
             }
             set
             {
-                this.tempIdField = value;
+                this.testExpr_TestIDField = value;
             }
         }
         
@@ -40,11 +40,11 @@ namespace ZalteRex.ClientModel.Entities
         {
             get
             {
-                return this.nameField;
+                return this.testExpr_Expr1Field;
             }
             set
             {
-                this.nameField = value;
+                this.testExpr_Expr1Field = value;
             }
         }
         
@@ -56,11 +56,11 @@ namespace ZalteRex.ClientModel.Entities
         {
             get
             {
-                return this.threshold_ThresholdIDField;
+                return this.expr2Field;
             }
             set
             {
-                this.threshold_ThresholdIDField = value;
+                this.expr2Field = value;
             }
         }
         
