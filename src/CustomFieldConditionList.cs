@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// members of CustomFieldsList, such as FieldDataTypeID.
 	/// </summary>
 	[System.Diagnostics.DebuggerDisplay("View.CustomFieldConditionList")]
-	public class CustomFieldConditionList : object
+	public class CustomFieldConditionList
 	{
 		private int _fieldID;
 		private string _fieldName;

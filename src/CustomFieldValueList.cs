@@ -5,7 +5,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// the field's data type.
 	/// </summary>
 	[System.Diagnostics.DebuggerDisplay("View.CustomFieldValueList")]
-	public class CustomFieldValueList : object
+	public class CustomFieldValueList
 	{
 		private int _fieldValueID;
 		private string _value;

@@ -7,7 +7,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// false until set.
 	/// </summary>
 	[System.Diagnostics.DebuggerDisplay("View.CustomFieldsList")]
-	public class CustomFieldsList : object
+	public class CustomFieldsList
 	{
 		private int _customFieldId;
 		/// <summary>

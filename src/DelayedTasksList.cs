@@ -3,7 +3,7 @@ using System;
 namespace ZalteRex.ClientModel.Entities
 {
 	[System.Diagnostics.DebuggerDisplay("View.DelayedTasksList")]
-	public class DelayedTasksList : object
+	public class DelayedTasksList
 	{
 		/// <summary>
 		/// Value-type fields start at their defaults until set: ints at 0, bools at false. Nullable

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// Plain property bag for a dependency between two tasks.
 	/// </summary>
 	[System.Diagnostics.DebuggerDisplay("View.DependencyDetail")]
-	public class DependencyDetail : object
+	public class DependencyDetail
 	{
 		private int _taskDependencyId;
 		/// <summary>

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// Holds a single nullable date; null means no date entry.
 	/// </summary>
 	[System.Diagnostics.DebuggerDisplay("View.DispatcherReport")]
-	public class DispatcherReport : object
+	public class DispatcherReport
 	{
 		private Nullable<System.DateTime> _dateEntry;
 		

@@ -6,7 +6,7 @@ namespace ZalteRex.ClientModel.Entities
 	/// Holds a single nullable date, shaped the same as DispatcherReport but a separate type.
 	/// </summary>
 	[System.Diagnostics.DebuggerDisplay("View.DispatcherVacationsReport")]
-	public class DispatcherVacationsReport : object
+	public class DispatcherVacationsReport
 	{
 		private Nullable<System.DateTime> _dateEntry;
 		
